@@ -1,0 +1,532 @@
+using System.Security.Cryptography;
+using System.Windows.Forms;
+
+namespace Md5Creator
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Looks up the hash in txtSHA1HashData against a fixed table of release hashes and, on a
+        /// match, writes the release file name into lblTitle6 and copies it into textBox1. Each
+        /// entry is a separate if, not an else-if chain, so every entry is tested on every call. If
+        /// two entries had the same hash, the later one would win because its assignment runs last.
+        /// When nothing matches, lblTitle6 keeps whatever text it already had, and textBox1 still
+        /// receives that stale value. Callers that need to tell "no match" apart should clear
+        /// lblTitle6 before calling.
+        /// </summary>
+        private void Hash_34()
+        {
+            // Uses ordinal, case-sensitive string equality, and every key is 64 uppercase hex
+            // characters. Lowercase input, or input with surrounding spaces or separators, never
+            // matches. The hash text must be normalized to uppercase hex before this method runs.
+            // Names are built as label42.Text + language code + office.Text + suffix. For example,
+            // if label42 held "a_" and office held "_b_", the result would be
+            // "a_hk_b_2003_std.iso".
+            if (txtSHA1HashData.Text == "856FE5D1BBA86121F57EA1980CA3BAB9B9B22D71F0A8F6D0F7E3793B5B80352C") lblTitle6.Text = (label42.Text + "hk" + office.Text + "2003_std.iso");
+            // This copy follows every test, not only the matching ones, so textBox1 always ends
+            // equal to lblTitle6. Dropping the copies between entries would not change the final
+            // result as long as the last one is kept. The UI still goes through a
+            // repaint-triggering assignment on each pair.
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "5F26BA0784B782EFA3D402A876880248CB54FA9E2EC50FA8E8A7D571E88F8E44") lblTitle6.Text = (label42.Text + "hk" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489890.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BE833B5F2CF682AFB64AFC5ED988456F4EF5BA92338CAE953C245729E1B79831") lblTitle6.Text = (label42.Text + "hr" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "EB8D5FCCE7E1F248D2E889257CD1E111D2A634F743C787C109D1F1F8E8ECF11F") lblTitle6.Text = (label42.Text + "hr" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_487409.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "1E4D898DE5B3C4F5E4DDA72DEA44E53D5ED5BCA4A783A18C2589EB3DE26FFB9E") lblTitle6.Text = (label42.Text + "hu" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "3B4124B7E2782DDCD12A6F73B390EA6B675E6F44B2C9A1D404946DBDEE87EED5") lblTitle6.Text = (label42.Text + "hu" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "46125572EDC24F1D975A760E4DC67DD241E3E97F40EEBFE116CBBCB954FBCEB8") lblTitle6.Text = (label42.Text + "hu" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "5F824DD9B1925E7751C217B5A7959AB71D15CA2ACFEF4AE2A6E089AC7D2466DE") lblTitle6.Text = (label42.Text + "hu" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "10C12811E1A655578ED9DD8BB037C1DF0A217A49216A407A704DD91F52123CBA") lblTitle6.Text = (label42.Text + "hu" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "17CB1ED5198983D029FFF9E4392A0B09DDA3432A3F0DF55A29C270D00DE0B040") lblTitle6.Text = (label42.Text + "hu" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489161.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D1047FA81BDBDA1F9A2E3728E034247A9FF8B1690B675588727B3A378D820D65") lblTitle6.Text = (label42.Text + "id" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "55F03A13508AD223DEEB177C845150BC57E174914CD83AF2F207CD58C4B46CCF") lblTitle6.Text = (label42.Text + "it" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "142CFD5A7F8427873EBFB22ABD203FFACD82F1E257DB8E0849990A0E3C1E6EAB") lblTitle6.Text = (label42.Text + "it" + office.Text + "2003_proofing_tools.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B9F7CFF7000BE39695B793291C94BE1F89A2EB60B3E3865C1A760B8AF18312BD") lblTitle6.Text = (label42.Text + "it" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B1C6469E3CCB2D3223AA4A366B5D4AEF4E78B2AFA4835EB373B597608025A694") lblTitle6.Text = (label42.Text + "it" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2EB4F0DE9F05987A51A264478B52CD7F9F8B74D8124EFCBB28DA74A1F43DC056") lblTitle6.Text = (label42.Text + "it" + office.Text + "2003_sp2_for_proofing_tools.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9C2AAC7BDA1F38989A5EC8C94ADB3BB0D39778E8BE6777F7DB22A9775299FDD1") lblTitle6.Text = (label42.Text + "it" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8B3BFFCFA395B900A4417578134690762886A0FB5B86DDBDE4A37470E4DF3016") lblTitle6.Text = (label42.Text + "it" + office.Text + "2003_std.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "00C96038844EFE0CB04DD041B9D5C495EB4DEB3AA070D0C16551A61DA309E207") lblTitle6.Text = (label42.Text + "it" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489163.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "67AC20BDC07A886F37A2FE54EB464DCB875A2CF1CD6F8F86656F2A15A938ABBC") lblTitle6.Text = (label42.Text + "ja" + office.Text + "2003_professional.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "13F533BB76DC5A81D79C257CE4AB1F5702C09F1468E0A9B6B144229D7A9FD889") lblTitle6.Text = (label42.Text + "ja" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "36477C571860B8CB24F4723ABD00FB5D8C19A3BC026062EC13F09185CC20B13D") lblTitle6.Text = (label42.Text + "ja" + office.Text + "2003_smart_doc_sdk.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "F47F3A37DE80D261820591A23DA24676772AFE737FACB0F8C9AE8E8F999474C4") lblTitle6.Text = (label42.Text + "ja" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4410AA7C78E851DFE583E85334E74D033E03EA46EC917FD2C60F5254B4BD98C1") lblTitle6.Text = (label42.Text + "ja" + office.Text + "2003_std.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D6E128FF5A53E2C2E792B0E8A3F1AA31E7950580287693548385588792D452AF") lblTitle6.Text = (label42.Text + "ja" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_490531.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B232EC9EA6BD91003AD253D74F9E6F3DB8740DD0C0C92A27C336B88DB54A296B") lblTitle6.Text = (label42.Text + "jp" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "7B8268021EEB14E2A9F21A4A65081C626F3E838784F2AF78BD43ADBD4D4BB913") lblTitle6.Text = (label42.Text + "ko" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D4EDDD32B9D6D4C6260690588C6D8A4FA1C2279F40D60ED763C7D41D5DA36FDD") lblTitle6.Text = (label42.Text + "ko" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "FC2428EE4956941CF9E9070B5054742F6779A0E08E0F0B0D7FAA74DB69246B7A") lblTitle6.Text = (label42.Text + "ko" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "DF5781D136D08591EA337964DA6FBE6D1A0D442016F9AC17F57EFEB0955A633C") lblTitle6.Text = (label42.Text + "ko" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BC2ABC8E2B522E9260DD95B2725F63589CB6162E68473E2EFA8DA1F15AB98100") lblTitle6.Text = (label42.Text + "ko" + office.Text + "2003_std.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "92D219820ADB84CFA440135EAA7A03A761D44DB750C3F20A9F2ACBEE48273C71") lblTitle6.Text = (label42.Text + "ko" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_490533.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "631127DAC799423AAE7516F0BB34959F1F745DC7DF84BF6A1E52D38121B3B417") lblTitle6.Text = (label42.Text + "la" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "1FF599706A65581D120C6950FE840B309968753E223DF53CAB88734C2864AA87") lblTitle6.Text = (label42.Text + "la" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "3C5B0C348967B84A4A8A7F11784748150F50761A1A4993776C4CF2E277A05316") lblTitle6.Text = (label42.Text + "la" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "07FB0DDC502FA6CE1167859444CAA7949AE685C356601BCCB019D575EC917E52") lblTitle6.Text = (label42.Text + "la" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BE19D5696B47ECD376A1DE3A3AB79FC26219C0F45DBBA22B90C1463C44759662") lblTitle6.Text = (label42.Text + "li" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "59D769F09A24C22ED0D0AA934042C2201E9B02051CA4F97478DB6848D798129B") lblTitle6.Text = (label42.Text + "li" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0121FC5050EC0FB7D209EB2B8373A796EC40E06B766953525B1E30DFB9DB0022") lblTitle6.Text = (label42.Text + "li" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6E110C504E627AA143259923EE67650B9509D4D1D2B814E2AA3C873706F7839B") lblTitle6.Text = (label42.Text + "li" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "29465E5099AE8E09EF1AA6BE9BBE8E03885883D4C1682AB52C702AB2BF727EB3") lblTitle6.Text = (label42.Text + "lt" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B369D3F42D5E3D6A7521D1E8ADB4CB3C438373F18FE3F38FDD360C72F0C467E9") lblTitle6.Text = (label42.Text + "lt" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489195.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6FEE042B967E02D6F75FFA0D0EA9DCC6427B124E1AEBFBAA682E50DA79AC6DB4") lblTitle6.Text = (label42.Text + "lv" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "33655B19DB72EEA74723BBEB58E7DD43CB6DCEB1489D2A4FE3FFFE40A72D3E79") lblTitle6.Text = (label42.Text + "lv" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489178.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8D22258CC73EB905D6A0BE1D091045370CFC0EA2DB98264B03B5BC8999075BD3") lblTitle6.Text = (label42.Text + "ms" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "84F65DE6C7E276DAFE43CE4D2F9A5FF09F2159F1532ED043E1CFA173F6FE85E1") lblTitle6.Text = (label42.Text + "mu" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "57C5D74398EA0674A4419BD4975A8ED10A3258807F2044BCA3920DF9CDE126F9") lblTitle6.Text = (label42.Text + "mu" + office.Text + "2003_sp1_d2.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "AE2BC68B826FAAFFF9027B4FE886F030BBD24FEAF30C9296C8B2E55015CC4845") lblTitle6.Text = (label42.Text + "nl" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BF13BA4A29CC85A0E175CF817CE2DF7C21A63E53E80C36401F147E66398A00BB") lblTitle6.Text = (label42.Text + "nl" + office.Text + "2003_proofing_tools.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "F64D32EF21CA36B8BE1065DF6001ADF4CDFF48C53C5F13D28148D02BFD5C394E") lblTitle6.Text = (label42.Text + "nl" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "63D6BFFEE8913DF12A55547E70F5D0E75644596F409276F88B083F44FC91DF5A") lblTitle6.Text = (label42.Text + "nl" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2542006D9586F93D4E9E60C09FDD1A026485B18ED1EA5D7B4432129B012FB42A") lblTitle6.Text = (label42.Text + "nl" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BD71F42B7E7FD5917C905D01D8970BACEB2A7E98350D51FBCE58FCC9C5E6D1F8") lblTitle6.Text = (label42.Text + "nl" + office.Text + "2003_sp2_for_proofing_tools.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "A04E4E63D5BD8831CC0B4F578C421E188C62252E5EBAE85A3FD74A5DF82A1B3A") lblTitle6.Text = (label42.Text + "nl" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "ACEFAD9E08A072B6C4AD1543B6342E0F24908964547457B787FF67CA473526EB") lblTitle6.Text = (label42.Text + "nl" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_487444.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6A345900E82F88FDAFE3904508670B497DA1437189526E44B758941F1AC46A45") lblTitle6.Text = (label42.Text + "no" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9290481F116A56CB8AE66962FE9F097D3FF51F0E499C921C3362DA03C2E7EDA7") lblTitle6.Text = (label42.Text + "no" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "DE0163CD1A41BFCA9C6031FB182F0AC09F2160B454413B0323BFAA3B31F0058F") lblTitle6.Text = (label42.Text + "no" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "14727B76ECC3184AB3A4E2F3DAE54D35C7B7B61AB9684F350A11DFC806DC726E") lblTitle6.Text = (label42.Text + "no" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9C92F73C3C5B896577B626F8F03BC033D14877BBCC54FEDA0326CF85AD1C390C") lblTitle6.Text = (label42.Text + "no" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BAE3154CE794C54C1966ACE5323402E2D19F7100E627A34524BAE4EFE48191CC") lblTitle6.Text = (label42.Text + "no" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489206.iso");
+            textBox1.Text = lblTitle6.Text;
+            // From here to the service pack 2 entries, office.Text is not inserted. These names
+            // are label42.Text followed by a complete fixed file name. Adding office.Text here
+            // would produce names that do not match these packages.
+            if (txtSHA1HashData.Text == "ACBC4FD41D6775BEF828F277C25E3F9AECDBD033891EC12EE7084592743739F7") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-ara.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "369232C7F48D9D7B6F844109740BBFA6E07D469C6E3543CBBE743903FF32D582") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-chs.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "A2B4FC8F22BFE1905F94F1C89BC7974BA95399AC6F7F4822810EDFBFC09AFCDC") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-cht.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8D491AE52E7BCE3A56A3505200E87D534ED9C5F65CF91E17F08F0DBBBC21B683") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-dan.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6D552C6474C1C44459A8F8186B9B5ABC23C13998FB2E444A3410BA0C343F4A07") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-deu.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "5D90698DC723CDB1C00407CF1A612D88E43EEA445353CC8ABC0AB051BD617E4B") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-enu.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2CE7F7DBF4816092837C05E0103381FCC64D8DB034E8591DEECBA8CF45B154B8") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-esn.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BB776211C355214547044D401C27D8E2B8493007A0983E0D96B6E7373B34FB3B") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-fra.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "FFF72A0295E1CC134DE1ED37775F8892B1B4E948579F2C98A53EF803F5CC9A7C") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-heb.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8B57A974470CC395A52CFF3415BFF1072F65AF738EFF17A1A03CA67354D60296") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-hin.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "E9BBEA6095453FF9D1F5B076A3E0A05D1AD6AAAF51205FF7EF87995AB82BCCA2") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-ita.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "20F957D3191AB0B250F96CC55E7C5E46D68C5B964D7E93801EDB176438CB9F80") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-jpn.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "1C5C13546DD724EB419D9FCFC8C68E2F00B4105CE75226842C27C196A1256374") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-kor.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "A799C0A09F39AA00A2728361E63086A9A359DD5D36E94C05CDB5231C30D7BC8B") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-nld.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D30B08E09B498A0F7B0C87D45471B8CDC5ED0C6BADABFBE4718607AE722662D1") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-ptb.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "328134F7C01C9F42ED6DDC96B83305FEC23FB60617D3A3262F5B86D33C0A500C") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-sve.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D02056F605B023A20A5B5E5FFEEE30F9A2E808683CCEB43308655CA9D41E6059") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-tha.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "927FDCA686B6BF20D45202553BDE63F1A5E777D991CAC9A5381B70A63EF0DDFD") lblTitle6.Text = (label42.Text + "office2003sp1-kb842532-fullfile-zhh.exe");
+            textBox1.Text = lblTitle6.Text;
+            // Same layout as the block above. The prefix is label42.Text only, and the language
+            // appears as a three-letter suffix inside the fixed name.
+            if (txtSHA1HashData.Text == "466557095EB8CC4371A082D27304B54363BEB858FF4E334283B1FD436658D062") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-ara.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "DC9C5CE21C34801916C563D1E9BE271FE862453FCA87C7DC55DEC92DA62B973B") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-chs.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "DB5E71EB74713D8972746FB43194C0B490DBAF5BE2EA234070E8DF9911E5C3F5") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-cht.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "ABB71CD9666CDE13E69046F5AD97C732EE40ACAA3969E3CC72D9D5083F607580") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-deu.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "58CCB2B206E5E470B2C4CF154F4C2C36C7D0ACD70DC16DB6133D44E0EF674D83") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-enu.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B1A7D99B019736DA26121863E377F030D97F13AAEBFB90C1F110EBF9FB40237F") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-esn.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0CFE129370DE31BF7193ECD19124B192A23FD93A5FCB26181643E4720C2B10BE") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-fra.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "C9BEA43A2526AEC1305C8A2B9EEAAF9464914CBB627A0304EF1F843F5E69E12C") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-heb.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "74DF959361FD1EA08121AF791227304E59F14EFB542716E80E63D9B658D30267") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-hin.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9C27699C0E9232F151BF02A7FF961A38EC927EE09D9F577E49673C223EA5459F") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-ita.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "94A96DC703720A218B5C4C5108E87F4D0B4C0C1AD52E6DAFA8960C875F98781B") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-jpn.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "EC1E9D02D61B68557A0D5722979F71B30731D2609801BA10D2EA0B29CD5F832B") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-kor.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D6F4548C505D062F1F4867CA39CD9C1936730C88BF01B59C761050AB35E26E29") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-tha.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "927AED0F7ABF70FC6603F98E972DF7ADC0F837289265B8D192A9FFF117669AD2") lblTitle6.Text = (label42.Text + "office2003sp2-kb887616-fullfile-zhh.exe");
+            textBox1.Text = lblTitle6.Text;
+            // The two-letter-code pattern with office.Text resumes here. Entries are grouped by
+            // language code in roughly alphabetical order. Because every entry is tested anyway,
+            // the order affects readability only, unless hashes repeat.
+            if (txtSHA1HashData.Text == "A4193EA2589EDF47AD8C164B3E1005528E18B373038D161A5529612646D2A340") lblTitle6.Text = (label42.Text + "pl" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "CBA5F66CCDD6DE3A820A4C0961758A5BAF3DC48D4DDD9F625985F34109DD89DF") lblTitle6.Text = (label42.Text + "pl" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2E291C1CC0EF06BDCC2A4ADD3DDC7D83B5A162EC95011D2E30F63A864043B361") lblTitle6.Text = (label42.Text + "pl" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "355F2A28F5DE77B3AAAB5D91B902B05CFB172D8424D4AEF182B35E31AA82AF33") lblTitle6.Text = (label42.Text + "pl" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "AFA785A629FA313D72ACC88CEA3064E3D12E185DB7D35159989E8E7D697F5F73") lblTitle6.Text = (label42.Text + "pl" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4294FE75D9229DC79D1789F8DD000F92AF03BB405355C493F0EA05B872610870") lblTitle6.Text = (label42.Text + "pl" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489207.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9BA83114CC2B3DE04E0928CF13244EC01BB134528027FB19656ADB639B06F3BD") lblTitle6.Text = (label42.Text + "pp" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489209.iso");
+            textBox1.Text = lblTitle6.Text;
+            // The hyphenated codes "pt-br" and "pt-pt" are separate entries from the plain "pt"
+            // entries below. Each hash maps to exactly one of them.
+            if (txtSHA1HashData.Text == "D96B717F87700A62848CA538494B429FBFF218455D3535542F7DB8AE1E59D496") lblTitle6.Text = (label42.Text + "pt-br" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "847F529BF9C65E054C0A0FD33677ED77E62872B03CFAA750ACD60711001B2C00") lblTitle6.Text = (label42.Text + "pt-pt" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "1E24B1856AB4CC3DDBB974F321218157A425CC3095A3382C094A83A7F36280E3") lblTitle6.Text = (label42.Text + "pt" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D9E3518720E1676A299B6615104EC0C69717D484B75424A3A4656F2ADCCFEF10") lblTitle6.Text = (label42.Text + "pt" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0BF0D9D6790D080A5327B63676FC4678FE9C0B171CCE97242E03FD09F54EC414") lblTitle6.Text = (label42.Text + "pt" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "94D46BD4B0A3FD180DCED24DB73A03F6CEB7768C2673A10A061D20C362E0AAFC") lblTitle6.Text = (label42.Text + "pt" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6AD280C2BC9577BC880DC4759CA6B3A28B03F5E92A49C01807F09590E115D6D7") lblTitle6.Text = (label42.Text + "pt" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_487403.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8EE6E16B218F30162E00F815A5C4F4B084127FACC47DE59AAA190675B3C5C550") lblTitle6.Text = (label42.Text + "ro" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "AC6F2C79271F559598DAD083F43AC883F81E6BA8889D3066E86D938F0B325058") lblTitle6.Text = (label42.Text + "ro" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489211.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6777C4D27338FCFF2B083E6AEE00FA01E960468B797854E28456FD78394C7C61") lblTitle6.Text = (label42.Text + "rom" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "22AD2F3C9C41789D2DE748DCB53B91BB82134BD0804B2ADA6C832F9D8C855EAA") lblTitle6.Text = (label42.Text + "rom" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "552292BA2D10264256E76D5BA30B1E21B60FE2FB73984F224DA09FDA7E0B986F") lblTitle6.Text = (label42.Text + "rom" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "DD7CE67DE05353EEDA68108DB83ADF67FE2A9552608A48EBEF4C97BAEB8DB1A0") lblTitle6.Text = (label42.Text + "rom" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "22AEC6B10EE4758F7187321E03C126CDB72DCE5B8311BD307AE33CEAEC69BB30") lblTitle6.Text = (label42.Text + "ru" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "14C5DDE8B14470B3526BECA69228A48AD62B79004CCBB58EE85398136C43D7BD") lblTitle6.Text = (label42.Text + "ru" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "910081CEDA7089DF4737CD771DCEA13791C6846DFEA0A4FB4F13CBFE9A950BB9") lblTitle6.Text = (label42.Text + "ru" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2D7EB0BFEC2901069C371421F275598A9EEA33D477AA9D01266472864F30FD6B") lblTitle6.Text = (label42.Text + "ru" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B36581827255691302B1EAB5E6F3D4E88DC0BEA2045BC841E888C33996B04E7D") lblTitle6.Text = (label42.Text + "ru" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "1C436D9737C96FD7EC549167562AA5FBF5519203ADB6A39765DF968FE2925DE6") lblTitle6.Text = (label42.Text + "ru" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489212.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0A2B60B6033E9D837FC7696DA0D2367141965A9344ADB3A4A0DE6CC5D72C00FB") lblTitle6.Text = (label42.Text + "sc" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B445C98627B1277FB707DB7ECAFE4E6AFE2AFA6B30509F2BA87ABE793A0FDE71") lblTitle6.Text = (label42.Text + "sc" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "A722ADC23517711581A9118D4A8425CDD5CFC7A57B96C22DF15AA11A40A20B17") lblTitle6.Text = (label42.Text + "sc" + office.Text + "2003_std.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6EA4B92AF098AD842B9F40D01DA84BD7DA11E30796DC9B9FBE51DB5C7225E86D") lblTitle6.Text = (label42.Text + "sh" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D4D1DD4D5AAB6EC47ECCF139753066BA44E8840B744AB60D3385AEF6CA8D8AFF") lblTitle6.Text = (label42.Text + "sh" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "C46016F3591F1D7297C6BEFF1D15A7DDBCBBA23EF702FFB1599F8E90F2FBAFCC") lblTitle6.Text = (label42.Text + "sh" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "10DC412009E39D31057A2FFB658A3B29243DBECDA33A4D49EB37C18601A10AA8") lblTitle6.Text = (label42.Text + "sh" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9E21777B84703AB05377324A8CF7EC83F6BC7556ECD2B4E0410E77467C1BCF70") lblTitle6.Text = (label42.Text + "sk" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "90651A8A2CF5B171E285C8B328B433C96AEC151568F7CC44F30B0B8F85274023") lblTitle6.Text = (label42.Text + "sk" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "EEA7408CAF8750C9238C75275D1BDF9B422FA47452C4D5C977B4C9E360071178") lblTitle6.Text = (label42.Text + "sk" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "F2D24A035D2C20ABA3EA26E52A7E4ED3350B5304199DE175D28DFF0BDC14B90A") lblTitle6.Text = (label42.Text + "sk" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D6F49874032483EBE0226200AA7AE858420FE8F89C080295DBCF05544B93EEBE") lblTitle6.Text = (label42.Text + "sk" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "63788175899AC0C4D37C4D96D00E90A2CE6B4E64AD5BEF6C197108E1096891FB") lblTitle6.Text = (label42.Text + "sk" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489245.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "5E302A382D3661EEA378BF9C753036F38B8BB8EA2E8BB34D1CF934B5B892179C") lblTitle6.Text = (label42.Text + "sl" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "915F7FB823BC3A4208E37708A10EF431A5572EDBB5EE214DB6BD158A04AF8FA3") lblTitle6.Text = (label42.Text + "sl" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B3AF57FCBFB1F20782E2A595EBE9445C7B836D4DF4D9E630C91A148941D6AC2F") lblTitle6.Text = (label42.Text + "sl" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D6BE8163C280914DCA175201FE9E3ABE530FFE3E5BB2B576930322DAF44C497F") lblTitle6.Text = (label42.Text + "sl" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "46795D3CB08DA052912CF5B2698DE78954217F51645A5835E70F2004CA97FE22") lblTitle6.Text = (label42.Text + "sl" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "5815C7D1B46322D15A6A48C892FB80DD0D254E7EBAD9864380B527E18EC6EA6F") lblTitle6.Text = (label42.Text + "sl" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489247.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "486C3C88D882EA31EAE5ACC118D3D4EEF0C2BB5943CE0AB4B74DBBB9478AB74E") lblTitle6.Text = (label42.Text + "sr" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2BB27410C88576959C27597D015DA703788FECB3F7B298740A1E11CE3C90A717") lblTitle6.Text = (label42.Text + "sr" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0DD5B658506145637FD10ECF42EC2156433C6F745F08154E9C869E3FF7B46949") lblTitle6.Text = (label42.Text + "sr" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0C763C9EDAE4732790DB5C19B40A2ED8272E61AC26F25EDB3E1B79F897973D9A") lblTitle6.Text = (label42.Text + "sr" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "E79D54159DDF3329B981431FDCB93437BB4A51AC915DB41142076F6B175D71CB") lblTitle6.Text = (label42.Text + "sv" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "ADEDBE69F6C124BBEC31D9664825F7BCB82376207CD8F457ED1DDA5DF2EB061B") lblTitle6.Text = (label42.Text + "sv" + office.Text + "2003_proofing_tools.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B0D23E5892803688534999CE6F65E70D3C2CD7CB34B44D5C4E1B945A36AD93DC") lblTitle6.Text = (label42.Text + "sv" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D912B2DFBA12F6A04B5ECABD3950C1BD4153734D071F2C540A61BB750569BA74") lblTitle6.Text = (label42.Text + "sv" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "E591636DE47A2E2643288C232789A4C04253697811E5CFD1B9F605F0B62B68EB") lblTitle6.Text = (label42.Text + "sv" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2F68F801E2962D1D1E0ADA61B46D4433298EC1ABCA2761494DC7111133502A5A") lblTitle6.Text = (label42.Text + "sv" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "83FFEA1CCBE26CC5AFB2BE4A4665CA96024D9EC1AA165BB61E4983B4EB17B4D3") lblTitle6.Text = (label42.Text + "sv" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489262.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4EA7946578940F305400220017522C95DBF1881F6B086CE213B5F015277D6B01") lblTitle6.Text = (label42.Text + "th" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "59187670934EB890E0710B68800E90CB50320BCC587756C4F2FEFB31F0CBEDCE") lblTitle6.Text = (label42.Text + "th" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0B80B15D99E4F6B300FD6FEF1A6A2469FB07D7446FBA6D5A79E5468091EA497C") lblTitle6.Text = (label42.Text + "th" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B30090D106FD4E2FBA12742C638D93B95F4B234794519E09F7EAA263D96BA336") lblTitle6.Text = (label42.Text + "th" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4628F31720F60FC501D765564FCAAF9CBF9E995468E791E61F9E2D0BF443CC79") lblTitle6.Text = (label42.Text + "th" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_490534.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "477EC9966562E87A4B0C508A64B617CF6CC7BAF7585A48CE2639F18670BDDAD1") lblTitle6.Text = (label42.Text + "tk" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "99A4CA1D070F6BE4DC475460A4816B677FEBF089A944D87B8B7BF8493DE2D665") lblTitle6.Text = (label42.Text + "tk" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "3FDE90AC206F6EC8412D482B248B58E58FC06932F6A88AFC097525F86DBAE620") lblTitle6.Text = (label42.Text + "tk" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6D19F51059338C1B74C70156C800AF37275DE503C758F41C7F14A6E4274B2657") lblTitle6.Text = (label42.Text + "tr" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "73F11A1AF930320F862D475FB701E57A20BD23D53EBBF2DDECCA6DA8E6B82BF3") lblTitle6.Text = (label42.Text + "tr" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489267.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "EE3E5B3302C6E8B4BDD10760481E3F7BA549025A40D80E4DDE3D6B6A9F6F8A4E") lblTitle6.Text = (label42.Text + "tu" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "24EA8D03947D6C2C0C18C3798AF26FE93D34BF6B54528D413FEECFAA204A3B8E") lblTitle6.Text = (label42.Text + "tw" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "CE7ADC43E9265282EC86105C84FDEE466194B644607030887AC4E5F33C498763") lblTitle6.Text = (label42.Text + "tw" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489883.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "1AFB3F489CF2E344BEF1DA3956E30291D050EF779630947702F9F2D1EDBD503B") lblTitle6.Text = (label42.Text + "uk" + office.Text + "2003_pro.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "62090A234C88D82B87D50A2430FF402417641249B7499C5437BD06ED19B7E7D7") lblTitle6.Text = (label42.Text + "uk" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "305623FF820D77C3EE59F720320068E2F022CCB28460C0F0372890A49C0C8D9F") lblTitle6.Text = (label42.Text + "uk" + office.Text + "2003_sp1.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "84386E672B23B7F34F782A99A3BF25FB0CDD099AD54587889E0F188839FF4B18") lblTitle6.Text = (label42.Text + "uk" + office.Text + "2003_sp2.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "C39AEB82320F182494EADF0927A5EAED2708688A607D89D0723F7A0BF0F18847") lblTitle6.Text = (label42.Text + "uk" + office.Text + "2003_sr2_for_mui.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "308C91ACA4086BA33440C709DFBEDBFBA5CFF057BBA92C994D974AE64D6561DC") lblTitle6.Text = (label42.Text + "uk" + office.Text + "professional_enterprise_edition_2003_united_states_x86_cd_489268.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "1D287E705C3EC036BA27ABB9A86299358DF64B40736AFB3DB451384C6631FF52") lblTitle6.Text = (label42.Text + "ur" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "7A1B57E84F19311C26060DB37D6168E0B51986E655195D120E860E8FA9010800") lblTitle6.Text = (label42.Text + "vi" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            // The Chinese variants use hyphenated codes and map to distinct service pack 3
+            // packages.
+            if (txtSHA1HashData.Text == "37D8E9A9495903A142720B6CC6CA2A3EC568E71B29AF0A27DAC2B0D4DD89A5E2") lblTitle6.Text = (label42.Text + "zh-hans" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "51A936E3C898EE014B2B4B37F88B3152658F6EDEB0948F60608D3F3F99F86B3C") lblTitle6.Text = (label42.Text + "zh-hant" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BBA96B0778C67F6F8AEEB3A95401809122A820DED4B85C5E1EF93E64371E2407") lblTitle6.Text = (label42.Text + "zh-hk" + office.Text + "2003_service_pack_3_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            // The 2007 service pack 2 entries put "_2007_microsoft" between the language code and
+            // office.Text. The other 2007 entries put office.Text directly after the code. Both
+            // layouts must be kept as written for the names to come out right.
+            if (txtSHA1HashData.Text == "FE87DBE5FC11D64E99F8575EDF6D00348B2BEAEB1C6C8B89ADB3003712AA30BE") lblTitle6.Text = (label42.Text + "ar_2007_microsoft" + office.Text + "suite_service_pack_2_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            // The start of the 2007 entries for each language. The suffix already holds the
+            // edition, the year and the build identifier, so only the language code and
+            // office.Text vary in front of it.
+            if (txtSHA1HashData.Text == "96B449355C1EF55F09293A5AA2A4C513D6171A93E4EC63669226F33C0FB43856") lblTitle6.Text = (label42.Text + "ar" + office.Text + "enterprise_2007_dvd_vl_x12-19564.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "BABD8B661B4C57F886651E0007C255E1CF2B8EBB889972C7FF2E2305EF2E5088") lblTitle6.Text = (label42.Text + "ar" + office.Text + "enterprise_2007_united_states_x86_dvd_481411.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "308B8A5DEC9A85C023CA5584F9DF288C9F1F901CD673AD5D46E4F240706A1ED8") lblTitle6.Text = (label42.Text + "ar" + office.Text + "language_pack_2007_x12-42346.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "3BF8A6A88A4990B3447D03EBC46806C4D80D365D7AF167FA2F3737921520D376") lblTitle6.Text = (label42.Text + "ar" + office.Text + "professional_2007_cd_x12-42322.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "7278C688AD37D7EBD7A9F5D43E7EFC23AFDF42D72D3A78E61B9DA1DEB961B4A4") lblTitle6.Text = (label42.Text + "ar" + office.Text + "professional_2007_united_states_x86_cd_480144.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "67F0B8EFBF184E4832E76E206E2832A6781108EB2D6854B3163DD762D7A9688D") lblTitle6.Text = (label42.Text + "ar" + office.Text + "professional_plus_2007_cd_x12-38647.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2B6A4A88FB1FFA8568352C60BF981F1A17A562DA9E9975AAFA820AFDD5E2D191") lblTitle6.Text = (label42.Text + "ar" + office.Text + "professional_plus_2007_united_states_x86_cd_481462.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "7ED4C5FE1D3BA8CC1BFCA7B7E8F37E72EE8AD72AE5D1E3504928B1393AC8AB02") lblTitle6.Text = (label42.Text + "ar" + office.Text + "standard_2007_united_states_x86_cd_481419.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "845ACCF659B2EB678E7916D3EEE986A125A34A48FF81BE3C4028640B9A870E2E") lblTitle6.Text = (label42.Text + "ar" + office.Text + "standard_2007_x86_cd_x12-18876.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "955FD5B8E7BCAC7A8F9A9587E62C75EDE371E774A5207BD5E60495D19A3F9CCB") lblTitle6.Text = (label42.Text + "ar" + office.Text + "suite_2007_service_pack_1_x86_cd_x13-87867.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "CB6330100A1CA3D664D362E9DFF5FDFCF5FBE57473E49F660F58BDC4D9E172DF") lblTitle6.Text = (label42.Text + "ar" + office.Text + "ultimate_2007_dvd_x12-22237.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "602D1B38B020A93FB7D5CE1861E84638560E52A40CC8E52678A1A60C5E495448") lblTitle6.Text = (label42.Text + "ar" + office.Text + "ultimate_2007_united_states_x86_dvd_480268.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "FA9D24EAF7FDF27935F3E64A23D9EB508BB5E781FE28717F2ED6CD4B45F5AA2D") lblTitle6.Text = (label42.Text + "bg_2007_microsoft" + office.Text + "suite_service_pack_2_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B01472A58474153E8A528A4F6BDAE4CCD75868DD0D4A1CEB33A5F623A2C0A3C9") lblTitle6.Text = (label42.Text + "bg" + office.Text + "enterprise_2007_dvd_vl_x12-19566.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B955F856C361EEBA55996A8D97A89E1A8D6CC5A13E86BA57A560BCD710B675B4") lblTitle6.Text = (label42.Text + "bg" + office.Text + "enterprise_2007_united_states_x86_dvd_481230.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "3866EB7FDE9DF50932037129AA42E941387277D6D6FAA7969140C86260720FA5") lblTitle6.Text = (label42.Text + "bg" + office.Text + "language_pack_2007_cd_x12-47260.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4557E29D89EF4B62162006A198B0B3B49D5C0EB4FADB60BC41B7F51BAF267ED4") lblTitle6.Text = (label42.Text + "bg" + office.Text + "professional_2007_cd_x12-46619.iso");
+            textBox1.Text = lblTitle6.Text;
+            // The "\t" in this literal is a C# escape, so the resulting name contains a tab
+            // character rather than the letters backslash and t.
+            if (txtSHA1HashData.Text == "EEF44E63858D2603EF63603B7C54424F33D1CB311C6DDA4EB2F79A180F8C90E7") lblTitle6.Text = (label42.Text + "bg" + office.Text + "professional_2007_united_states_x86\tcd_480195.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "2068CEDB5B2D5121B4556EE83A4F82532A0AA93A277880364DA45AADB3FE3840") lblTitle6.Text = (label42.Text + "bg" + office.Text + "professional_plus_2007_cd_x12-38651.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "076EF8E23B5CED2037FFC05D26B8B6BA5F2DA984305DABD2C35D4E92AA5FEDF3") lblTitle6.Text = (label42.Text + "bg" + office.Text + "professional_plus_2007_united_states_x86_cd_481547.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "FE1B81577E9BFFCB095B552215811CBB13CD6BF9E44FF3A74BB5E3E0C490ED1E") lblTitle6.Text = (label42.Text + "bg" + office.Text + "standard_2007_united_states_x86_cd_481209.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "83CC484BC6E7F12B7C4FD01392CDA669335EB8A566B1C2E494768E34CFC4619E") lblTitle6.Text = (label42.Text + "bg" + office.Text + "standard_2007_x86_cd_x12-19118.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "D749B76C81707566C4512A5CA62B6341879F59BE115F411C5221CE55E6FE8AD8") lblTitle6.Text = (label42.Text + "bg" + office.Text + "suite_2007_service_pack_1_x86_cd_x13-87869.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "7721B773A0476F0B4291528F82EDBD562A45181FA4D59C22C5D1DF1738F31A5C") lblTitle6.Text = (label42.Text + "bg" + office.Text + "ultimate_2007_dvd_x12-22239.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "426E9D159103D2AA3DA00C033086A04203D569CC2570A156943F0AD009EA83B4") lblTitle6.Text = (label42.Text + "bg" + office.Text + "ultimate_2007_united_states_x86_dvd_481651.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "21C84FEFC8F6BD4A1319B92BC97BE2761895D4900D918FB142F347F12788BDF1") lblTitle6.Text = (label42.Text + "br" + office.Text + "language_pack_2007_x12-47237.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "F8EC6AE061AC802A7797AF3ECD56662C7E406C000F64DA3E851594B9A8BA521E") lblTitle6.Text = (label42.Text + "br" + office.Text + "professional_2007_cd_x12-46618.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "16A9766569B642860F7654E34D5FDC6158EF172B8C66BF9491311101C0AA24FC") lblTitle6.Text = (label42.Text + "br" + office.Text + "professional_plus_2007_cd_x12-38711.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "24C4DF28031071B98F09932806FC09664D1B5C42F7E6143FF6C2C205811F3BE2") lblTitle6.Text = (label42.Text + "br" + office.Text + "ultimate_2007_dvd_x12-22270.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "C860712E25D8BEF5C23975368B42A264DEB9D65F7C0A2B8CE685AC4C5EAD1A32") lblTitle6.Text = (label42.Text + "cn" + office.Text + "enterprise_2007_dvd_vl_x12-19567.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "AC7B8E33144BBF00215F771467D5C4B5CD737A12EFC5EB0FB0D7EFA2505080F5") lblTitle6.Text = (label42.Text + "cn" + office.Text + "enterprise_2007_united_states_x86_dvd_481467.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6C327BEA9AE7DB063D21187F7449FC143CC8325DC5C3272AD9E747C83DDE4B95") lblTitle6.Text = (label42.Text + "cn" + office.Text + "language_pack_2007_x12-42344.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "B2CB87B15510AB592E4F51D43ED5CCB8B276EA9F794E302D33F9E3B1F669458E") lblTitle6.Text = (label42.Text + "cn" + office.Text + "professional_2007_cd_x12-42319.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "31A055B19C1711D7E44B833F5CF85D4CBFAC738C93CF979346AB88E42F8CF670") lblTitle6.Text = (label42.Text + "cn" + office.Text + "professional_2007_united_states_x86cd_480682.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8B53FA45561A88E55C3BE34C9C6011D9620CD402259FD32084C95396E587A6BD") lblTitle6.Text = (label42.Text + "cn" + office.Text + "professional_plus_2007_dvd_x12-38713.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0A822B4EA226AF883A3B22020AD7CAAFC26CED1611C36E9AC3C2CEE1D95DE76E") lblTitle6.Text = (label42.Text + "cn" + office.Text + "professional_plus_2007_united_states_x86_cd_481464.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4F6F7FFB607D47924F66F06C3F9EE207953C3614C52C6479D90459406847454B") lblTitle6.Text = (label42.Text + "cn" + office.Text + "standard_2007_united_states_x86_cd_481404.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "16CB1AEB57894EAEEF469941BC2BA19572E1F8D73402BB6EB1B391EE9C45183F") lblTitle6.Text = (label42.Text + "cn" + office.Text + "ultimate_2007_dvd_x12-22271.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "96A8CBFD76FAF7C14473919DE2DA9122D5E84DBE86621DFCC87FEF24A94165FB") lblTitle6.Text = (label42.Text + "cn" + office.Text + "ultimate_2007_united_states_x86_dvd_480273.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "53359A9EC65AA528E08D76571E5C919AC6C7492AC516264B6288C55CA783A460") lblTitle6.Text = (label42.Text + "cs_2007_microsoft" + office.Text + "suite_service_pack_2_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "3A5FD56098D9AF0288DF621330F791E167118C79AB19BCBB8052C2CACF8E0D8F") lblTitle6.Text = (label42.Text + "cs" + office.Text + "enterprise_2007_dvd_vl_x12-19571.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "6958091FE52A189563CEF1B83CF17A7AA6375F1871A309CA55F578F8CB7A6F65") lblTitle6.Text = (label42.Text + "cs" + office.Text + "enterprise_2007_united_states_x86_dvd_481232.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8ED99FD8E8F572D546EC8E56229A28213FC68B845C80C56B06B91D1106317F80") lblTitle6.Text = (label42.Text + "cs" + office.Text + "language_pack_2007_x12-47261.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "DA27768AC21D7920E2C3F6E8E088B369573CFA5F0836791E477FF6E1610AD99D") lblTitle6.Text = (label42.Text + "cs" + office.Text + "professional_2007_cd_x12-46621.iso");
+            textBox1.Text = lblTitle6.Text;
+            // As above, "\t" here puts a tab character into the displayed name.
+            if (txtSHA1HashData.Text == "5821C8B2D626AE16B29B6C19C839FE086589740742786F53CF3E797EFBD94B99") lblTitle6.Text = (label42.Text + "cs" + office.Text + "professional_2007_united_states_x86\tcd_480546.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "8E37D20D4B9D41437014F5C0BDF3200BDD5E71200F3AC83B8B1C983A2DA196E5") lblTitle6.Text = (label42.Text + "cs" + office.Text + "professional_plus_2007_cd_x12-38655.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "344CD319CB825C606076DEEEB056BD375BB9C54F7ABF48711A66189C365D5969") lblTitle6.Text = (label42.Text + "cs" + office.Text + "professional_plus_2007_united_states_x86_cd_481556.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "7A842ADA55CFFE90163B85AC7338255F547D625070CB61D61970A848ECB2CC68") lblTitle6.Text = (label42.Text + "cs" + office.Text + "standard_2007_united_states_x86_cd_481323.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "CAFD446AF17CF60C7BBDA80A42FF57929BBB9BFBE053841785FA261D99A4E842") lblTitle6.Text = (label42.Text + "cs" + office.Text + "standard_2007_x86_cd_x12-19134.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "26B24AB4857E4D5A43B45FCF4ED99B33A2C7BD407FCE61B34F9AA45D271E9AC9") lblTitle6.Text = (label42.Text + "cs" + office.Text + "suite_2007_service_pack_1_x86_cd_x13-87874.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "54F0A538D62840FAF3D621B7EA9A081C5001CA152DAA9A08F841E2C7B6CDDB4A") lblTitle6.Text = (label42.Text + "cs" + office.Text + "ultimate_2007_dvd_x12-22240.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "4063EFE7425EF402D7A49BB33E1831B02CEBA98BB44C0B7C6CF1872E7C2EFA10") lblTitle6.Text = (label42.Text + "cs" + office.Text + "ultimate_2007_united_states_x86_dvd_481662.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "A2B660F4A4B3642D67956637974F2158B1A50B0C8DEC7FE71879524C187E04AB") lblTitle6.Text = (label42.Text + "da_2007_microsoft" + office.Text + "suite_service_pack_2_x86.exe");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "A0A651776587B3E6F1B5A2375EFF4B273A940069FAB7F238EB9565B07A126037") lblTitle6.Text = (label42.Text + "da" + office.Text + "enterprise_2007_dvd_vl_x12-19572.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "C6C16FB9AD8775308F81887EB62EA428334F3DDE5B5499A0F9C44BF83865E49D") lblTitle6.Text = (label42.Text + "da" + office.Text + "enterprise_2007_united_states_x86_dvd_481241.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "14623B4A49E0283DD09F9855A37B5F3BC90E8E80358C926F3DC8D456C0220C6B") lblTitle6.Text = (label42.Text + "da" + office.Text + "language_pack_2007_x12-47262.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "5A28EA6607E4D046F8C5F19339C5C344F76D791DA8456E0751D04402EC737C2E") lblTitle6.Text = (label42.Text + "da" + office.Text + "professional_2007_cd_x12-46622.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "180B42DFEBF8991FD83ECBBD0FE3BE6588D9284F417C7E09FBE28540E41663AD") lblTitle6.Text = (label42.Text + "da" + office.Text + "professional_2007_united_states_x86_cd_480548.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0BA6EBDAB824E4B484936DF072063010D2EF9725CF90A46499B933404FAEAA19") lblTitle6.Text = (label42.Text + "da" + office.Text + "professional_plus_2007_cd_x12-38657.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "AE74E8640E42C88724EC98FE4DD1965FD4E33DBBDD72DE6E45C2D4C82A60E859") lblTitle6.Text = (label42.Text + "da" + office.Text + "professional_plus_2007_united_states_x86_cd_481554.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "9478B75E85FFDDCC436CE4B2AE8F2B4FEAA8BA143F9FBF2A382AA7A5BC6001C4") lblTitle6.Text = (label42.Text + "da" + office.Text + "standard_2007_united_states_x86_cd_481358.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "082A0407759092334F1C588D1C391E8BCBE79F830405F9D4C186BF583B4C038C") lblTitle6.Text = (label42.Text + "da" + office.Text + "standard_2007_x86_cd_x12-19151.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "97A4201B07B1F89EE62F7CBAD1B9ADCD38C94DAF4AFDC54D47109ACADFA96A38") lblTitle6.Text = (label42.Text + "da" + office.Text + "suite_2007_service_pack_1_x86_cd_x13-87875.iso");
+            textBox1.Text = lblTitle6.Text;
+            if (txtSHA1HashData.Text == "0977022C6C129A96F3A7B40874F97B97EF50A4BE9A1448C16333183B9A6A56EA") lblTitle6.Text = (label42.Text + "da" + office.Text + "ultimate_2007_dvd_x12-22241.iso");
+            textBox1.Text = lblTitle6.Text;
+            // The last entry in the table. Because it is tested last, a match here overrides any
+            // earlier match. After this final copy, textBox1 holds the method's result.
+            if (txtSHA1HashData.Text == "D28756A28A351A2A2A56525F6BFEC25EBB9E9F032F7CF05D3698CC3D4917415F") lblTitle6.Text = (label42.Text + "da" + office.Text + "ultimate_2007_united_states_x86_dvd_481685.iso");
+            textBox1.Text = lblTitle6.Text;
+        }
+    }
+}
