@@ -2,7 +2,6 @@ using System.Security.AccessControl;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Md5Creator.Properties;
 
 namespace Md5Creator {
     public partial class Form1 : Form {

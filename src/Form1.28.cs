@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Md5Tools;
 using System.Drawing.Text;
 
 namespace Md5Creator

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using Microsoft.Win32;
-using Md5Creator.Properties;
 
 namespace Md5Creator
 {

@@ -77,6 +77,32 @@ namespace Md5Creator
         }
 
         /// <summary>
+        /// Hashes the file with SHA-1 for the single-file run. Progress and completion are
+        /// BackgroundWorker2's, which pick the SHA-1 tables for this worker.
+        /// </summary>
+        private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        {
+            using (Stream file = File.OpenRead((string)e.Argument))
+            using (HashAlgorithm hasher = SHA1.Create())
+            {
+                byte[] data = new byte[4096];
+                int bytesRead;
+                while ((bytesRead = file.Read(data, 0, data.Length)) > 0)
+                {
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
+                    hasher.TransformBlock(data, 0, bytesRead, data, 0);
+                    backgroundWorker1.ReportProgress((int)(file.Position * 100d / file.Length));
+                }
+                hasher.TransformFinalBlock(data, 0, 0);
+                e.Result = hasher.Hash;
+            }
+        }
+
+        /// <summary>
         /// Runs on the UI thread, so the controls can be touched directly.
         /// </summary>
         private void BackgroundWorker2_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -126,13 +152,12 @@ namespace Md5Creator
                 label3.Visible = false;
                 label4.Text = "";
 
-                // e.Result is the 32-byte SHA-256 digest. "X2" gives two upper-case hex digits per
-                // byte (0x0A gives "0A"), 64 characters in all.
+                // e.Result is the 32-byte SHA-256 or 20-byte SHA-1 digest. "X2" gives two upper-case
+                // hex digits per byte (0x0A gives "0A"), 64 or 40 characters in all.
                 foreach (byte b in (byte[])e.Result)
                 {
                     sb.AppendFormat("{0:X2}", b);
                 }
-                // In this path txtSHA1HashData receives the SHA-256 text, despite its name.
                 txtSHA1HashData.Text = sb.ToString();
 
                 panel2.Visible = false;
@@ -158,240 +183,248 @@ namespace Md5Creator
                 timer5.Stop();
 
 
-                #region Compare SHA-256 Method
+                // A SHA-1 checksum from the single-file SHA-1 run is looked up in the SHA-1 tables.
+                if (sender == backgroundWorker1)
+                {
+                    comparesha1();
+                }
+                else
+                {
+                    #region Compare SHA-256 Method
 
-                // The compare steps run in this fixed order. The progress values between them are
-                // hand-set literals, not derived from how many steps remain, so adding or removing
-                // a step means renumbering them by hand.
-                Hashonline();
+                    // The compare steps run in this fixed order. The progress values between them are
+                    // hand-set literals, not derived from how many steps remain, so adding or removing
+                    // a step means renumbering them by hand.
+                    Hashonline();
 
-                Hash_1();
-                // The bar was just set to 100. It restarts at 1 here for the compare phase.
-                ProgressBar.Value = 1; label3.Text = "1%"; label10.Text = "Compares...";
+                    Hash_1();
+                    // The bar was just set to 100. It restarts at 1 here for the compare phase.
+                    ProgressBar.Value = 1; label3.Text = "1%"; label10.Text = "Compares...";
 
-                Hash_1a();
-                ProgressBar.Value = 2; label3.Text = "2%"; label10.Text = "Compares...";
+                    Hash_1a();
+                    ProgressBar.Value = 2; label3.Text = "2%"; label10.Text = "Compares...";
 
-                Hash_2();
+                    Hash_2();
 
-                Hash_2a();
+                    Hash_2a();
 
-                ProgressBar.Value = 4; label3.Text = "4%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 4; label3.Text = "4%"; label10.Text = "Compares...";
 
-                Hash_3();
-                ProgressBar.Value = 6; label3.Text = "6%"; label10.Text = "Compares...";
+                    Hash_3();
+                    ProgressBar.Value = 6; label3.Text = "6%"; label10.Text = "Compares...";
 
-                Hash_4();
-                ProgressBar.Value = 8; label3.Text = "8%"; label10.Text = "Compares...";
+                    Hash_4();
+                    ProgressBar.Value = 8; label3.Text = "8%"; label10.Text = "Compares...";
 
-                Hash_5();
+                    Hash_5();
 
-                Hash_5a();
+                    Hash_5a();
 
-                ProgressBar.Value = 10; label3.Text = "10%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 10; label3.Text = "10%"; label10.Text = "Compares...";
 
-                Hash_6();
-                ProgressBar.Value = 12; label3.Text = "12%"; label10.Text = "Compares...";
+                    Hash_6();
+                    ProgressBar.Value = 12; label3.Text = "12%"; label10.Text = "Compares...";
 
-                Hash_7();
-                ProgressBar.Value = 14; label3.Text = "14%"; label10.Text = "Compares...";
+                    Hash_7();
+                    ProgressBar.Value = 14; label3.Text = "14%"; label10.Text = "Compares...";
 
-                Hash_8();
+                    Hash_8();
 
-                Hash_8a();
+                    Hash_8a();
 
-                ProgressBar.Value = 16; label3.Text = "16%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 16; label3.Text = "16%"; label10.Text = "Compares...";
 
-                Hash_9();
-                ProgressBar.Value = 18; label3.Text = "18%"; label10.Text = "Compares...";
+                    Hash_9();
+                    ProgressBar.Value = 18; label3.Text = "18%"; label10.Text = "Compares...";
 
-                Hash_10();
+                    Hash_10();
 
-                Hash_10a();
+                    Hash_10a();
 
-                ProgressBar.Value = 20; label3.Text = "20%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 20; label3.Text = "20%"; label10.Text = "Compares...";
 
-                Hash_11();
-                ProgressBar.Value = 22; label3.Text = "22%"; label10.Text = "Compares...";
+                    Hash_11();
+                    ProgressBar.Value = 22; label3.Text = "22%"; label10.Text = "Compares...";
 
-                Hash_12();
-                ProgressBar.Value = 24; label3.Text = "24%"; label10.Text = "Compares...";
+                    Hash_12();
+                    ProgressBar.Value = 24; label3.Text = "24%"; label10.Text = "Compares...";
 
-                Hash_13();
-                ProgressBar.Value = 26; label3.Text = "26%"; label10.Text = "Compares...";
+                    Hash_13();
+                    ProgressBar.Value = 26; label3.Text = "26%"; label10.Text = "Compares...";
 
-                Hash_14();
-                ProgressBar.Value = 27; label3.Text = "27%"; label10.Text = "Compares...";
+                    Hash_14();
+                    ProgressBar.Value = 27; label3.Text = "27%"; label10.Text = "Compares...";
 
-                Hash_14a();
+                    Hash_14a();
 
-                ProgressBar.Value = 28; label3.Text = "28%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 28; label3.Text = "28%"; label10.Text = "Compares...";
 
-                Hash_15();
-                ProgressBar.Value = 30; label3.Text = "30%"; label10.Text = "Compares...";
+                    Hash_15();
+                    ProgressBar.Value = 30; label3.Text = "30%"; label10.Text = "Compares...";
 
-                Hash_16();
-                ProgressBar.Value = 32; label3.Text = "32%"; label10.Text = "Compares...";
+                    Hash_16();
+                    ProgressBar.Value = 32; label3.Text = "32%"; label10.Text = "Compares...";
 
-                Hash_17();
-                ProgressBar.Value = 34; label3.Text = "34%"; label10.Text = "Compares...";
+                    Hash_17();
+                    ProgressBar.Value = 34; label3.Text = "34%"; label10.Text = "Compares...";
 
-                Hash_18();
+                    Hash_18();
 
-                Hash_18a();
+                    Hash_18a();
 
-                ProgressBar.Value = 36; label3.Text = "36%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 36; label3.Text = "36%"; label10.Text = "Compares...";
 
-                Hash_19();
-                ProgressBar.Value = 38; label3.Text = "38%"; label10.Text = "Compares...";
+                    Hash_19();
+                    ProgressBar.Value = 38; label3.Text = "38%"; label10.Text = "Compares...";
 
-                Hash_20();
+                    Hash_20();
 
-                Hash_20a();
+                    Hash_20a();
 
-                ProgressBar.Value = 40; label3.Text = "40%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 40; label3.Text = "40%"; label10.Text = "Compares...";
 
-                Hash_21();
-                ProgressBar.Value = 42; label3.Text = "42%"; label10.Text = "Compares...";
+                    Hash_21();
+                    ProgressBar.Value = 42; label3.Text = "42%"; label10.Text = "Compares...";
 
-                Hash_22();
+                    Hash_22();
 
-                Hash_22a();
+                    Hash_22a();
 
-                ProgressBar.Value = 44; label3.Text = "44%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 44; label3.Text = "44%"; label10.Text = "Compares...";
 
-                Hash_23();
-                ProgressBar.Value = 46; label3.Text = "46%"; label10.Text = "Compares...";
+                    Hash_23();
+                    ProgressBar.Value = 46; label3.Text = "46%"; label10.Text = "Compares...";
 
-                Hash_24();
-                ProgressBar.Value = 48; label3.Text = "48%"; label10.Text = "Compares...";
+                    Hash_24();
+                    ProgressBar.Value = 48; label3.Text = "48%"; label10.Text = "Compares...";
 
-                Hash_25();
+                    Hash_25();
 
-                Hash_25a();
+                    Hash_25a();
 
-                ProgressBar.Value = 50; label3.Text = "50%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 50; label3.Text = "50%"; label10.Text = "Compares...";
 
-                Hash_26();
-                ProgressBar.Value = 52; label3.Text = "52%"; label10.Text = "Compares...";
+                    Hash_26();
+                    ProgressBar.Value = 52; label3.Text = "52%"; label10.Text = "Compares...";
 
-                Hash_27();
-                ProgressBar.Value = 54; label3.Text = "54%"; label10.Text = "Compares...";
+                    Hash_27();
+                    ProgressBar.Value = 54; label3.Text = "54%"; label10.Text = "Compares...";
 
-                Hash_28();
+                    Hash_28();
 
-                Hash_28a();
+                    Hash_28a();
 
-                ProgressBar.Value = 56; label3.Text = "56%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 56; label3.Text = "56%"; label10.Text = "Compares...";
 
-                Hash_29();
-                ProgressBar.Value = 58; label3.Text = "58%"; label10.Text = "Compares...";
+                    Hash_29();
+                    ProgressBar.Value = 58; label3.Text = "58%"; label10.Text = "Compares...";
 
-                Hash_30();
-                Hash_30a();
-                ProgressBar.Value = 60; label3.Text = "60%"; label10.Text = "Compares...";
-                Hash_31();
-                ProgressBar.Value = 62; label3.Text = "62%"; label10.Text = "Compares...";
+                    Hash_30();
+                    Hash_30a();
+                    ProgressBar.Value = 60; label3.Text = "60%"; label10.Text = "Compares...";
+                    Hash_31();
+                    ProgressBar.Value = 62; label3.Text = "62%"; label10.Text = "Compares...";
 
-                Hash_32();
-                ProgressBar.Value = 64; label3.Text = "64%"; label10.Text = "Compares...";
+                    Hash_32();
+                    ProgressBar.Value = 64; label3.Text = "64%"; label10.Text = "Compares...";
 
-                Hash_33();
+                    Hash_33();
 
-                Hash_33a();
+                    Hash_33a();
 
-                ProgressBar.Value = 66; label3.Text = "66%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 66; label3.Text = "66%"; label10.Text = "Compares...";
 
-                Hash_34();
-                ProgressBar.Value = 68; label3.Text = "68%"; label10.Text = "Compares...";
+                    Hash_34();
+                    ProgressBar.Value = 68; label3.Text = "68%"; label10.Text = "Compares...";
 
-                Hash_35();
-                ProgressBar.Value = 70; label3.Text = "70%"; label10.Text = "Compares...";
-                Hash_35a();
-                ProgressBar.Value = 71; label3.Text = "71%"; label10.Text = "Compares...";
-                Hash_36();
-                ProgressBar.Value = 72; label3.Text = "72%"; label10.Text = "Compares...";
+                    Hash_35();
+                    ProgressBar.Value = 70; label3.Text = "70%"; label10.Text = "Compares...";
+                    Hash_35a();
+                    ProgressBar.Value = 71; label3.Text = "71%"; label10.Text = "Compares...";
+                    Hash_36();
+                    ProgressBar.Value = 72; label3.Text = "72%"; label10.Text = "Compares...";
 
-                Hash_37();
-                ProgressBar.Value = 74; label3.Text = "74%"; label10.Text = "Compares...";
+                    Hash_37();
+                    ProgressBar.Value = 74; label3.Text = "74%"; label10.Text = "Compares...";
 
-                Hash_38();
+                    Hash_38();
 
-                Hash_38a();
+                    Hash_38a();
 
-                ProgressBar.Value = 76; label3.Text = "76%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 76; label3.Text = "76%"; label10.Text = "Compares...";
 
-                Hash_39();
-                ProgressBar.Value = 78; label3.Text = "78%"; label10.Text = "Compares...";
+                    Hash_39();
+                    ProgressBar.Value = 78; label3.Text = "78%"; label10.Text = "Compares...";
 
-                Hash_40();
+                    Hash_40();
 
-                Hash_40a();
+                    Hash_40a();
 
-                ProgressBar.Value = 80; label3.Text = "80%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 80; label3.Text = "80%"; label10.Text = "Compares...";
 
-                Hash_41();
-                ProgressBar.Value = 82; label3.Text = "82%"; label10.Text = "Compares...";
+                    Hash_41();
+                    ProgressBar.Value = 82; label3.Text = "82%"; label10.Text = "Compares...";
 
-                Hash_42();
+                    Hash_42();
 
-                Hash_42a();
+                    Hash_42a();
 
-                ProgressBar.Value = 84; label3.Text = "84%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 84; label3.Text = "84%"; label10.Text = "Compares...";
 
-                Hash_43();
-                ProgressBar.Value = 86; label3.Text = "86%"; label10.Text = "Compares...";
+                    Hash_43();
+                    ProgressBar.Value = 86; label3.Text = "86%"; label10.Text = "Compares...";
 
-                Hash_44();
-                ProgressBar.Value = 88; label3.Text = "88%"; label10.Text = "Compares...";
+                    Hash_44();
+                    ProgressBar.Value = 88; label3.Text = "88%"; label10.Text = "Compares...";
 
-                Hash_45();
-                ProgressBar.Value = 90; label3.Text = "90%"; label10.Text = "Compares...";
+                    Hash_45();
+                    ProgressBar.Value = 90; label3.Text = "90%"; label10.Text = "Compares...";
 
-                Hash_45a();
-                ProgressBar.Value = 91; label3.Text = "91%"; label10.Text = "Compares...";
+                    Hash_45a();
+                    ProgressBar.Value = 91; label3.Text = "91%"; label10.Text = "Compares...";
 
-                Hash_46();
-                ProgressBar.Value = 92; label3.Text = "92%"; label10.Text = "Compares...";
+                    Hash_46();
+                    ProgressBar.Value = 92; label3.Text = "92%"; label10.Text = "Compares...";
 
-                Hash_47();
-                ProgressBar.Value = 94; label3.Text = "94%"; label10.Text = "Compares...";
+                    Hash_47();
+                    ProgressBar.Value = 94; label3.Text = "94%"; label10.Text = "Compares...";
 
-                Hash_48();
-                ProgressBar.Value = 95; label3.Text = "95%"; label10.Text = "Compares...";
+                    Hash_48();
+                    ProgressBar.Value = 95; label3.Text = "95%"; label10.Text = "Compares...";
 
-                Hash_48a();
-                Hash_49();
-                ProgressBar.Value = 96; label3.Text = "96%"; label10.Text = "Compares...";
+                    Hash_48a();
+                    Hash_49();
+                    ProgressBar.Value = 96; label3.Text = "96%"; label10.Text = "Compares...";
 
-                Hash_50();
+                    Hash_50();
 
-                Hash_50a();
+                    Hash_50a();
 
-                ProgressBar.Value = 97; label3.Text = "97%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 97; label3.Text = "97%"; label10.Text = "Compares...";
 
-                Hash_51();
-                ProgressBar.Value = 98; label3.Text = "98%"; label10.Text = "Compares...";
+                    Hash_51();
+                    ProgressBar.Value = 98; label3.Text = "98%"; label10.Text = "Compares...";
 
-                Hash_52();
+                    Hash_52();
 
-                Hash_52a();
+                    Hash_52a();
 
-                ProgressBar.Value = 99; label3.Text = "99%"; label10.Text = "Compares...";
+                    ProgressBar.Value = 99; label3.Text = "99%"; label10.Text = "Compares...";
 
-                Hash_53();
+                    Hash_53();
 
-                Hash_53a();
-                Hash_54();
-                #endregion
+                    Hash_53a();
+                    Hash_54();
+                    #endregion
 
-                #region Mojo
-                dodatak_();
-                dodatak_1();
-                dodatak_2();
-                dodatak_2a();
-                dodatak_2b();
-                #endregion
+                    #region Mojo
+                    dodatak_();
+                    dodatak_1();
+                    dodatak_2();
+                    dodatak_2a();
+                    dodatak_2b();
+                    #endregion
+                }
 
                 // Back to 100 once every compare and "dodatak" call has run.
                 ProgressBar.Value = 100;
@@ -447,7 +480,7 @@ namespace Md5Creator
                     label3.Visible = true;
                     label3.Text = "100%";
                     // "\\" puts a literal backslash into the window title.
-                    this.Text = "Successfully verified...100% \\SHA-256-Done! \\Comparison-Done!";
+                    this.Text = "Successfully verified...100% \\" + label2.Text + "-Done! \\Comparison-Done!";
                     label10.Visible = true;
                     label10.Text = "              Comparison...";
                     fajlToolStripMenuItem.Enabled = true;
@@ -523,7 +556,7 @@ namespace Md5Creator
                         ProgressBar.Value = 100;
                         label3.Visible = true;
                         label3.Text = "100%";
-                        this.Text = "Successfully verified...100% \\SHA-256-Done! \\Comparison-Done!";
+                        this.Text = "Successfully verified...100% \\" + label2.Text + "-Done! \\Comparison-Done!";
                         label10.Visible = true;
                         label10.Text = "              Comparison...";
                         fajlToolStripMenuItem.Enabled = true;
@@ -567,13 +600,19 @@ namespace Md5Creator
                     }
 
                 }
+                // The single-file rename (Edit menu) reads the verdict from textBox19, as a
+                // selected result does; TextBox19_TextChanged disables it for a not-found one.
+                renameToolStripMenuItem.Enabled = true;
+                textBox19.Text = textBox1.Text;
+                textBox18.Text = textBox19.Text;
+                textBox10.Text = textBox19.Text;
             }
         }
 
 
         /// <summary>
-        /// Starts a SHA-256 run on the chosen file. It needs FileTextBox or textBox4 to be
-        /// non-empty.
+        /// Starts a SHA-1 or SHA-256 run on the chosen file, as the radio buttons choose. It
+        /// needs FileTextBox or textBox4 to be non-empty.
         /// </summary>
         private void GenerateHashButton1_Click(object sender, EventArgs e)
         {
@@ -617,6 +656,8 @@ namespace Md5Creator
                 // worker is already busy.
                 GenerateHashButton1.Enabled = false;
                 verifyISOFileToolStripMenuItem.Enabled = false;
+                GenerateHashButton.Enabled = false;
+                verifyiso.Enabled = false;
                 SelectFileButton.Enabled = false;
                 fajlToolStripMenuItem.Enabled = false;
                 helpPomocToolStripMenuItem.Enabled = false;
@@ -630,8 +671,9 @@ namespace Md5Creator
                 pictureBox2.Visible = false;
                 radioButton1.Enabled = false;
                 radioButton2.Enabled = false;
-                // Only FileTextBox.Text is passed. DoWork casts the argument back to string.
-                backgroundWorker2.RunWorkerAsync(FileTextBox.Text);
+                // Only FileTextBox.Text is passed. DoWork casts the argument back to string. SHA-1
+                // runs on backgroundWorker1, SHA-256 on backgroundWorker2.
+                (radioButton1.Checked ? backgroundWorker1 : backgroundWorker2).RunWorkerAsync(FileTextBox.Text);
                 timer2.Enabled = true;
                 timer2.Start();
                 timer4.Enabled = true;
@@ -771,6 +813,8 @@ namespace Md5Creator
                 label10.Text = "Checksum calculating...";
                 GenerateHashButton1.Enabled = false;
                 verifyISOFileToolStripMenuItem.Enabled = false;
+                GenerateHashButton.Enabled = false;
+                verifyiso.Enabled = false;
                 SelectFileButton.Enabled = false;
                 fajlToolStripMenuItem.Enabled = false;
                 helpPomocToolStripMenuItem.Enabled = false;
@@ -784,7 +828,7 @@ namespace Md5Creator
                 pictureBox2.Visible = false;
                 radioButton1.Enabled = false;
                 radioButton2.Enabled = false;
-                backgroundWorker2.RunWorkerAsync(FileTextBox.Text);
+                (radioButton1.Checked ? backgroundWorker1 : backgroundWorker2).RunWorkerAsync(FileTextBox.Text);
                 timer2.Enabled = true;
                 timer2.Start();
                 timer4.Enabled = true;

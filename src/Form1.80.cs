@@ -7,6 +7,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Resources;
 using System.Management.Instrumentation;
+using xDialog;
 
 namespace Md5Creator
 {
