@@ -5,7 +5,7 @@ cd "$(dirname "$0")"
 dotnet build -nologo -v q Md5Creator.Tests.csproj
 runner="$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 status=0
-MONO_IOMAP=all xvfb-run -a -s '-screen 0 1280x800x24' mono "$runner" bin/Debug/net48/Md5Creator.Tests.dll -noshadow -xml results.xml || status=$?
+PATH="$PWD/../stubs/bin:$PATH" MONO_IOMAP=all xvfb-run -a -s '-screen 0 1280x800x24' mono "$runner" bin/Debug/net48/Md5Creator.Tests.dll -noshadow -xml results.xml || status=$?
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
 a = ET.parse('results.xml').getroot().find('assembly')
