@@ -183,6 +183,9 @@ namespace Md5Creator
                 timer5.Stop();
 
 
+                // Every table copies lblTitle6 into textBox1, so an earlier file's name must not
+                // be left in it.
+                lblTitle6.Text = "";
                 // A SHA-1 checksum from the single-file SHA-1 run is looked up in the SHA-1 tables.
                 if (sender == backgroundWorker1)
                 {
