@@ -412,7 +412,7 @@ namespace Md5Creator
                      if (listBox2.Items.Count > 0)
                     {
                       
-                       listBox2.Items.RemoveAt(0);
+                       listBox2.Items.Remove(selectedItem.SubItems[0].Text);
 
                        label40.Text = listBox2.Items.Count.ToString();
                    
