@@ -35,8 +35,8 @@ namespace Md5Creator.Tests
                 string box = Batch(form);
                 ListView results = form.Get<ListView>("listView2");
                 Assert.Equal(2, results.Items.Count);
-                Assert.Equal(new[] { Hex(sha256, files[0]), NotFound, Folder(files), "2.00 KB", "a.iso", ".iso" }, Cells(results.Items[0]));
-                Assert.Equal(new[] { Hex(sha256, files[1]), NotFound, Folder(files), "3.00 KB", "b.img", ".img" }, Cells(results.Items[1]));
+                Assert.Equal(new[] { Ui.Hex(sha256, files[0]), NotFound, Folder(files), "2.00 KB", "a.iso", ".iso" }, Cells(results.Items[0]));
+                Assert.Equal(new[] { Ui.Hex(sha256, files[1]), NotFound, Folder(files), "3.00 KB", "b.img", ".img" }, Cells(results.Items[1]));
                 Assert.Equal(sha256 ? 64 : 40, results.Items[0].Text.Length);
                 Assert.Equal("0", form.TextOf("label39"));
                 Assert.Equal("2", form.TextOf("label40"));
@@ -145,7 +145,7 @@ namespace Md5Creator.Tests
                 Multiple(form, files.Take(2).ToArray());
                 Result(form, files[2], "GENUINE: orig.iso");
                 Batch(form);
-                string a = Hex(false, files[0]), b = Hex(false, files[1]), g = Hex(false, files[2]);
+                string a = Ui.Hex(false, files[0]), b = Ui.Hex(false, files[1]), g = Ui.Hex(false, files[2]);
                 ListView results = form.Get<ListView>("listView2");
                 Select(results, 0);
                 Menu(form, "contextMenuStrip2", "listView2");
@@ -175,7 +175,7 @@ namespace Md5Creator.Tests
                 ListView results = form.Get<ListView>("listView2");
                 Select(results, 1);
                 Menu(form, "contextMenuStrip2", "listView2");
-                Assert.Equal(new[] { "File:", "Hash: " + Hex(false, files[1]), "Result of verification: " + NotFound, "Path: " + Folder(files), "Name: b.img", "Size: 3.00 KB", "" }, Notepad(form, "openSelectedInNotepadToolStripMenuItem"));
+                Assert.Equal(new[] { "File:", "Hash: " + Ui.Hex(false, files[1]), "Result of verification: " + NotFound, "Path: " + Folder(files), "Name: b.img", "Size: 3.00 KB", "" }, Notepad(form, "openSelectedInNotepadToolStripMenuItem"));
 
                 Assert.Equal("Do you want to delete content?", Ui.AnswerBox(DialogResult.No, () => form.Press("clearAllItemsToolStripMenuItem")));
                 Assert.Equal(2, results.Items.Count);
@@ -209,10 +209,10 @@ namespace Md5Creator.Tests
                 });
                 Assert.StartsWith("Genuine: 0 items" + NL + "Hashes not found: 2 items", box);
                 Assert.Empty(input.Items);
-                Assert.Equal(new[] { Hex(true, files[1]), NotFound, Folder(files), "1.00 KB", "b.iso", ".iso" }, Cells(results.Items[1]));
+                Assert.Equal(new[] { Ui.Hex(true, files[1]), NotFound, Folder(files), "1.00 KB", "b.iso", ".iso" }, Cells(results.Items[1]));
                 Assert.Equal(64, results.Items[1].Text.Length);
                 // The retried row's SHA-1 leaves the not-found list; the other row's stays.
-                Assert.Equal(new object[] { Hex(false, files[0]), Hex(true, files[1]) }, form.Get<ListBox>("listBox2").Items.Cast<object>().ToArray());
+                Assert.Equal(new object[] { Ui.Hex(false, files[0]), Ui.Hex(true, files[1]) }, form.Get<ListBox>("listBox2").Items.Cast<object>().ToArray());
                 Assert.Equal("2", form.TextOf("label40"));
             });
         }
@@ -448,7 +448,7 @@ namespace Md5Creator.Tests
         /// </summary>
         private static void Result(Form1 form, string file, string title)
         {
-            form.SetText("txtSHA1HashData", Hex(false, file));
+            form.SetText("txtSHA1HashData", Ui.Hex(false, file));
             form.SetText("lblTitle6", title);
             form.SetText("textBox1", title);
             form.SetText("textBox26", Path.GetDirectoryName(file));
@@ -518,14 +518,6 @@ namespace Md5Creator.Tests
                 }
             }
             return files;
-        }
-
-        private static string Hex(bool sha256, string file)
-        {
-            using (HashAlgorithm hasher = sha256 ? (HashAlgorithm)SHA256.Create() : SHA1.Create())
-            {
-                return string.Concat(hasher.ComputeHash(File.ReadAllBytes(file)).Select(b => b.ToString("X2")));
-            }
         }
 
         private static string Folder(string[] files)

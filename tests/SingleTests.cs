@@ -31,7 +31,7 @@ namespace Md5Creator.Tests
                 form.Press("GenerateHashButton1");
                 WaitForVerdict(form);
 
-                Assert.Equal(HexOf(SHA256.Create(), file), form.TextOf("txtSHA1HashData"));
+                Assert.Equal(Ui.Hex(true, file), form.TextOf("txtSHA1HashData"));
                 Assert.True(form.Get<Label>("lblTitle5").Visible);
                 Assert.Equal("NOT GENUINE (MSDN)", form.TextOf("lblTitle5"));
                 Assert.Equal(NotFound, form.TextOf("textBox1"));
@@ -49,7 +49,7 @@ namespace Md5Creator.Tests
             Ui.Run(form =>
             {
                 string file = Ui.Files("image.iso")[0];
-                string sha1 = HexOf(SHA1.Create(), file);
+                string sha1 = Ui.Hex(false, file);
                 Ui.Choose(new[] { file }, () => form.Press("SelectFileButton"));
                 form.Press("GenerateHashButton");
                 WaitForVerdict(form);
@@ -231,14 +231,6 @@ namespace Md5Creator.Tests
         {
             byte[] bytes = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
             form.Call("BackgroundWorker2_RunWorkerCompleted", form.Get<BackgroundWorker>(worker), new RunWorkerCompletedEventArgs(bytes, null, false));
-        }
-
-        private static string HexOf(HashAlgorithm algorithm, string file)
-        {
-            using (algorithm)
-            {
-                return string.Concat(algorithm.ComputeHash(File.ReadAllBytes(file)).Select(b => b.ToString("X2")));
-            }
         }
     }
 }

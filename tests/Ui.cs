@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
 using Md5Creator;
@@ -195,6 +196,17 @@ namespace Md5Creator.Tests
                 }
             }
             throw new MissingFieldException(field);
+        }
+
+        /// <summary>
+        /// The file's SHA-256 or SHA-1 in upper-case hex.
+        /// </summary>
+        public static string Hex(bool sha256, string file)
+        {
+            using (HashAlgorithm hasher = sha256 ? (HashAlgorithm)SHA256.Create() : SHA1.Create())
+            {
+                return string.Concat(hasher.ComputeHash(File.ReadAllBytes(file)).Select(b => b.ToString("X2")));
+            }
         }
 
         /// <summary>
