@@ -50,7 +50,7 @@ namespace Md5Creator
                     groupBox3.Text = " Input Files  ( " + listView1.Items.Count.ToString() + " ) ";
                     label41.Text = "( " + listView1.Items.Count.ToString() + " ) remaining items";
                     textBox35.Text = listView1.Items.Count.ToString();
-                    ukupno();
+                    timer10.Start();
                 }
                 else
                 {

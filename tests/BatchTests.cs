@@ -60,6 +60,7 @@ namespace Md5Creator.Tests
                     Assert.Equal(new[] { Folder(files), Path.GetFileName(files[i]), "11.00 MB", Path.GetExtension(files[i]), "0.01", new FileInfo(files[i]).CreationTime.ToString() }, Cells(input.Items[i]));
                     Assert.Equal(i, input.Items[i].ImageIndex);
                 }
+                Ui.Pump(600);
                 Assert.Equal("Total size: 0.02 GB", input.Columns[4].Text);
                 Assert.Contains("( 2 )", form.TextOf("groupBox3"));
             });
@@ -109,16 +110,16 @@ namespace Md5Creator.Tests
         {
             Ui.Run(form =>
             {
-                string[] files = Ui.Files("a.iso", "b.img", "c.txt");
+                string[] files = Grow(Ui.Files("a.iso", "b.img", "c.txt"), 11 << 20, 22 << 20, 0);
                 Multiple(form, files);
                 ListView input = form.Get<ListView>("listView1");
                 Menu(form, "contextMenuStrip1", "listView1");
                 string created = new FileInfo(files[1]).CreationTime.ToString();
 
                 Select(input, 1);
-                Assert.Equal("Path: " + Folder(files) + NL + "File Name: b.img" + NL + "Size: 0.00 KB" + NL + "Extension: .img" + NL + "Created: " + created + NL, Copy(form, "removeDuplicateToolStripMenuItem"));
+                Assert.Equal("Path: " + Folder(files) + NL + "File Name: b.img" + NL + "Size: 22.00 MB" + NL + "Extension: .img" + NL + "Created: " + created + NL, Copy(form, "removeDuplicateToolStripMenuItem"));
                 Assert.Equal(3, input.Items.Count);
-                Assert.Equal(new[] { "File:", "Path: " + Folder(files), "Name: b.img", "Size: 0.00 KB", "Extension: .img", "Created: " + created, "" }, Notepad(form, "openSelectedInNotepadToolStripMenuItem1"));
+                Assert.Equal(new[] { "File:", "Path: " + Folder(files), "Name: b.img", "Size: 22.00 MB", "Extension: .img", "Created: " + created, "" }, Notepad(form, "openSelectedInNotepadToolStripMenuItem1"));
 
                 Assert.Equal(new[] { "a.iso", "b.img", "c.txt" }, Field(Copy(form, "copyAllToolStripMenuItem"), "File Name: "));
                 Assert.Empty(input.SelectedItems);
@@ -127,12 +128,16 @@ namespace Md5Creator.Tests
                 form.Press("deleteSelectedToolStripMenuItem");
                 Assert.Equal(new[] { "a.iso", "c.txt" }, input.Items.Cast<ListViewItem>().Select(r => r.SubItems[1].Text));
                 Assert.Equal("2", form.TextOf("textBox35"));
+                Ui.Pump(600);
+                Assert.Equal("Total size: 0.01 GB", input.Columns[4].Text);
 
                 Assert.Equal("Do you want to delete content?", Ui.AnswerBox(DialogResult.No, () => form.Press("clearAllToolStripMenuItem")));
                 Assert.Equal(2, input.Items.Count);
                 Ui.AnswerBox(DialogResult.Yes, () => form.Press("clearAllToolStripMenuItem"));
                 Assert.Empty(input.Items);
                 Assert.Equal("", form.TextOf("textBox35"));
+                Ui.Pump(600);
+                Assert.Equal("Size", input.Columns[4].Text);
             });
         }
 
