@@ -20,12 +20,13 @@ namespace Md5Creator
         /// <summary>
         /// Hashes the file with SHA-256 on the worker thread. It reads one 4096-byte chunk ahead,
         /// because only then does it know which chunk is the last one, and that chunk must go
-        /// through TransformFinalBlock rather than TransformBlock.
+        /// through TransformFinalBlock rather than TransformBlock. The single-file SHA-1 run
+        /// uses it too, on backgroundWorker1, with SHA-1.
         /// </summary>
         private void BackgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
         {
             using (Stream file = File.OpenRead((string)e.Argument))
-            using (HashAlgorithm hasher = SHA256.Create())
+            using (HashAlgorithm hasher = sender == backgroundWorker1 ? (HashAlgorithm)SHA1.Create() : SHA256.Create())
             {
                 long fileLength = file.Length;
                 long totalBytes = 0;
@@ -39,7 +40,7 @@ namespace Md5Creator
                 {
                     // Cancellation is checked once per chunk. Returning here leaves e.Result
                     // unset, and RunWorkerCompleted does nothing when Cancelled is true.
-                    if (backgroundWorker2.CancellationPending)
+                    if (((BackgroundWorker)sender).CancellationPending)
                     {
                         e.Cancel = true;
                         return;
@@ -68,36 +69,10 @@ namespace Md5Creator
                     // The count covers bytes read, which run one chunk ahead of bytes hashed. A
                     // 10,000-byte file reports 81 (8192*100/10000), then 100, then 100 again, and
                     // 100 arrives before the last chunk is hashed.
-                    backgroundWorker2.ReportProgress((int)(totalBytes * 100d / fileLength));
+                    ((BackgroundWorker)sender).ReportProgress((int)(totalBytes * 100d / fileLength));
                 } while (bytesRead != 0);
                 // Hash is only valid after TransformFinalBlock. A normal exit from the loop has
                 // always made exactly one such call.
-                e.Result = hasher.Hash;
-            }
-        }
-
-        /// <summary>
-        /// Hashes the file with SHA-1 for the single-file run. Progress and completion are
-        /// BackgroundWorker2's, which pick the SHA-1 tables for this worker.
-        /// </summary>
-        private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
-        {
-            using (Stream file = File.OpenRead((string)e.Argument))
-            using (HashAlgorithm hasher = SHA1.Create())
-            {
-                byte[] data = new byte[4096];
-                int bytesRead;
-                while ((bytesRead = file.Read(data, 0, data.Length)) > 0)
-                {
-                    if (backgroundWorker1.CancellationPending)
-                    {
-                        e.Cancel = true;
-                        return;
-                    }
-                    hasher.TransformBlock(data, 0, bytesRead, data, 0);
-                    backgroundWorker1.ReportProgress((int)(file.Position * 100d / file.Length));
-                }
-                hasher.TransformFinalBlock(data, 0, 0);
                 e.Result = hasher.Hash;
             }
         }
