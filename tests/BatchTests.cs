@@ -76,6 +76,7 @@ namespace Md5Creator.Tests
                 ListView input = form.Get<ListView>("listView1");
                 string[] before = Cells(input.Items[0]);
                 string[] during = null;
+                int percent = 0;
                 BackgroundWorker worker = form.Get<BackgroundWorker>("backgroundWorker3");
                 worker.ProgressChanged += (s, e) =>
                 {
@@ -85,6 +86,8 @@ namespace Md5Creator.Tests
                         // two that write the progress into the row are ticked here, as on Windows.
                         Tick(form, "timer12");
                         Tick(form, "timer6");
+                        // Mono may deliver the reports out of order, so the first one past 3% can be higher.
+                        percent = e.ProgressPercentage;
                         during = Cells(input.Items[0]);
                         form.Press("button3");
                     }
@@ -96,7 +99,7 @@ namespace Md5Creator.Tests
                     Ui.Pump(300);
                 }));
                 Assert.NotNull(during);
-                Assert.StartsWith("(3%) ", during[0]);
+                Assert.StartsWith("(" + percent + "%) ", during[0]);
                 Assert.EndsWith(" of 60.00 MB", during[2]);
                 Assert.Equal(before, Cells(input.Items[0]));
                 Assert.Equal(2, input.Items.Count);
