@@ -169,7 +169,7 @@ namespace Md5Creator
                 if (it.Selected == true)
                 {
                     string v = it.SubItems[0].Text;
-                    Process.Start(v);
+                    try { Process.Start(v); } catch { }
                 }
             }
         }
@@ -492,7 +492,7 @@ namespace Md5Creator
                 if (it.Selected == true)
                 {
                     string v = it.SubItems[2].Text;
-                    Process.Start(v);
+                    try { Process.Start(v); } catch { }
                 }
             }
         }
