@@ -135,10 +135,9 @@ namespace Md5Creator
             if (txtSHA1HashData.Text == "E370E383BA6581B08D56EB91D3B2C76A99912804") lblTitle6.Text = label42.Text + "Win10_1703_SingleLang_Spanish_x64.iso";
             textBox1.Text = lblTitle6.Text;
 
-            // This hash also appears further down, where it maps to an office multi-language pack
-            // name prefixed with label43. That later check runs after this one, so a match always
-            // ends with the later text in lblTitle6. The name built here is never what remains
-            // displayed. The name is assembled from label42, "en", win.Text, a fixed middle part,
+            // This hash also appears further down on an office multi-language pack entry, which
+            // skips its assignment when this name is set, so a match ends with the name built here
+            // in lblTitle6. The name is assembled from label42, "en", win.Text, a fixed middle part,
             // update.Text and a fixed tail, so editing any of those labels changes the result.
             if (txtSHA1HashData.Text == "CA4E8E21CDFFF259E1B977264738A217D63C0C92") lblTitle6.Text = label42.Text + "en" + win.Text + "10_iot_core_version_1607" + update.Text + "aug_2016_x86_x64_arm_dvd_9057855.iso";
             textBox1.Text = lblTitle6.Text;
@@ -370,15 +369,14 @@ namespace Md5Creator
             textBox1.Text = lblTitle6.Text;
 
             // This entry and the next produce exactly the same text. The next entry's hash is the
-            // one used earlier for the IoT image. Because it is checked later, a match on that
-            // hash ends with this office name in lblTitle6.
+            // one used earlier for the IoT image.
             if (txtSHA1HashData.Text == "BC87F2AD86B0824FA6F1DCB6D77787EE61ADD10A") lblTitle6.Text = label43.Text + "SW_DVD5" + office.Text + "Multi_Lang_Pack_2016_W32_English_MLF_X20-41290.ISO";
             textBox1.Text = lblTitle6.Text;
 
-            // This is the second occurrence of this hash in the method. Being later, it decides
-            // the final text for it. Removing or reordering it changes which name is shown for
-            // that image.
-            if (txtSHA1HashData.Text == "CA4E8E21CDFFF259E1B977264738A217D63C0C92") lblTitle6.Text = label43.Text + "SW_DVD5" + office.Text + "Multi_Lang_Pack_2016_W32_English_MLF_X20-41290.ISO";
+            // This is the second occurrence of this hash in the method. It skips its assignment
+            // when the IoT Core name is already set, so that name stays displayed.
+            if (txtSHA1HashData.Text == "CA4E8E21CDFFF259E1B977264738A217D63C0C92"
+                    && !lblTitle6.Text.EndsWith("aug_2016_x86_x64_arm_dvd_9057855.iso", System.StringComparison.Ordinal)) lblTitle6.Text = label43.Text + "SW_DVD5" + office.Text + "Multi_Lang_Pack_2016_W32_English_MLF_X20-41290.ISO";
             textBox1.Text = lblTitle6.Text;
 
             if (txtSHA1HashData.Text == "007368FAF420139C5BC9DBB262C19028A7E80269") lblTitle6.Text = label43.Text + "SW_DVD5_WIN_EDU_10_1703_32BIT_GREEK_MLF_X21-36567.ISO";
