@@ -389,11 +389,12 @@ namespace Md5Creator
                     == "BB18D821788CF0D7F1B34CAD46F61B73221157F5CFA7018AE4E1160CAE8681A1") lblTitle6.Text = label43.Text + "SW_DVD5" + office.Text + "Multi_Lang_Pack_2016_W32_English_MLF_X20-41290.ISO";
             textBox1.Text = lblTitle6.Text;
             // This checksum is the same as the one tested above for the IoT Core image. Both
-            // checks run and there is no early exit, so the later assignment overwrites the
-            // earlier one and this name is the one displayed. When two entries share a checksum,
-            // the one placed lower in the method wins.
+            // checks run and there is no early exit, so this check skips its assignment when the
+            // IoT Core name is already set, and that name stays displayed. Elsewhere, when two
+            // entries share a checksum, the one placed lower in the method wins.
             if (txtSHA1HashData.Text
-                    == "DED9A923E6971594AF04721A7D9639B43671DE0D048ADB37A602F9461F8FEB4C") lblTitle6.Text = label43.Text + "SW_DVD5" + office.Text + "Multi_Lang_Pack_2016_W32_English_MLF_X20-41290.ISO";
+                    == "DED9A923E6971594AF04721A7D9639B43671DE0D048ADB37A602F9461F8FEB4C"
+                    && !lblTitle6.Text.EndsWith("aug_2016_x86_x64_arm_dvd_9057855.iso", System.StringComparison.Ordinal)) lblTitle6.Text = label43.Text + "SW_DVD5" + office.Text + "Multi_Lang_Pack_2016_W32_English_MLF_X20-41290.ISO";
             textBox1.Text = lblTitle6.Text;
 
             if (txtSHA1HashData.Text
