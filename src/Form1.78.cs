@@ -196,7 +196,7 @@ namespace Md5Creator
                     // it reports 81 after the second read, then 100 twice, the last report coming
                     // as the 1808-byte tail is finalized. The worker must have
                     // WorkerReportsProgress set or this call throws.
-                    backgroundWorker3.ReportProgress((int)((total * 100.0) / sz));
+                    backgroundWorker3.ReportProgress(sz == 0 ? 100 : (int)((total * 100.0) / sz));
 
                     if (count == 0)
                         break;
@@ -230,9 +230,15 @@ namespace Md5Creator
             timer9.Enabled = false;
             // A cancelled run must not read e.Result, because RunWorkerCompletedEventArgs.Result
             // throws when the work was cancelled. Taking this empty branch also stops the queue,
-            // since the chaining to the next file below never runs.
+            // since the chaining to the next file below never runs. A failed run, for example on a
+            // file that can no longer be read, stops the queue the same way after saying why.
             if (e.Cancelled)
             {
+            }
+            else if (e.Error != null)
+            {
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                MsgBox.Show(e.Error.Message, "Verification failed", MsgBox.Buttons.OK, MsgBox.Icon.Info);
             }
             else
             {
@@ -1132,7 +1138,7 @@ namespace Md5Creator
                     else
                         hasher.TransformBlock(oldBuffer, 0, oldCount, oldBuffer, 0);
 
-                    backgroundWorker4.ReportProgress((int)((total * 100.0) / sz));
+                    backgroundWorker4.ReportProgress(sz == 0 ? 100 : (int)((total * 100.0) / sz));
 
                     if (count == 0)
                         break;
