@@ -135,7 +135,6 @@ namespace Md5Creator
                         worker.ReportProgress(i * 10);
                         Hashonline();
                         Hash1();
-                        Hash_1();
                         Hash1a();
                         Hash2();
                         Hash2a();
