@@ -21,14 +21,19 @@ namespace Md5Creator
             System.Text.StringBuilder sb;
 
             // A cancelled run does nothing further. The progress bar, the buttons and the queue
-            // stay exactly as the cancel left them.
+            // stay exactly as the cancel left them. A failed run leaves them so too, after saying
+            // why.
             if (e.Cancelled)
             { }
+            else if (e.Error != null)
+            {
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                xDialog.MsgBox.Show(e.Error.Message, "Verification failed", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
+            }
             else
             { sb = new System.Text.StringBuilder();
                 label3.Visible = false;
-                // e.Result must be the digest as a byte[]. If the worker ended with an exception,
-                // reading e.Result rethrows it here.
+                // e.Result must be the digest as a byte[].
                 foreach (byte b in (byte[]) e.Result)
                 {
                   // Each byte becomes two uppercase hex digits, for example 0x0A gives "0A". A
@@ -484,7 +489,8 @@ namespace Md5Creator
                 deletesve();
                 button4.Image = WindowsGenuine_ISOVerifier.Properties.Resources.anim;
                 rezultat();
-                listView1.Items[0].SubItems[0].BackColor = System.Drawing.Color.White;
+                if (listView1.Items.Count > 0)
+                    listView1.Items[0].SubItems[0].BackColor = System.Drawing.Color.White;
 
                 // The first entry is the file just verified. It is selected here so that the loop
                 // below removes it from the queue.
