@@ -69,7 +69,7 @@ namespace Md5Creator
                     // The count covers bytes read, which run one chunk ahead of bytes hashed. A
                     // 10,000-byte file reports 81 (8192*100/10000), then 100, then 100 again, and
                     // 100 arrives before the last chunk is hashed.
-                    ((BackgroundWorker)sender).ReportProgress((int)(totalBytes * 100d / fileLength));
+                    ((BackgroundWorker)sender).ReportProgress(fileLength == 0 ? 100 : (int)(totalBytes * 100d / fileLength));
                 } while (bytesRead != 0);
                 // Hash is only valid after TransformFinalBlock. A normal exit from the loop has
                 // always made exactly one such call.

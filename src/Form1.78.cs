@@ -278,7 +278,8 @@ namespace Md5Creator
                 // rezultat reads lblTitle6 and then clears it, so it runs after all the lookup
                 // calls above and before the finished row is removed from the queue.
                 rezultat();
-                listView1.Items[0].SubItems[0].BackColor = Color.White;
+                if (listView1.Items.Count > 0)
+                    listView1.Items[0].SubItems[0].BackColor = Color.White;
                 // Item 0 is the file just verified, and selecting it marks it for the removal loop
                 // below. Only that item is selected, so exactly one row is removed per file.
                 if (listView1.Items.Count > 0)
