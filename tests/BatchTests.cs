@@ -45,6 +45,62 @@ namespace Md5Creator.Tests
             });
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AFileThatCannotBeReadStopsTheBatchWithTheReasonAndAbortGoesOn(bool sha256)
+        {
+            Ui.Run(form =>
+            {
+                string[] files = Ui.Files("a.iso", "b.img");
+                Multiple(form, files);
+                if (sha256)
+                {
+                    form.Get<RadioButton>("radioButton2").PerformClick();
+                }
+                File.Delete(files[1]);
+                ListView results = form.Get<ListView>("listView2");
+                string box = Ui.AnswerBox(DialogResult.OK, () =>
+                {
+                    form.Press("button4");
+                    Ui.PumpUntil(() => results.Items.Count == 1 && !form.Get<BackgroundWorker>(sha256 ? "backgroundWorker4" : "backgroundWorker3").IsBusy);
+                    Ui.Pump(300);
+                });
+                Assert.Contains(files[1], box);
+                Assert.Equal("b.img", form.Get<ListView>("listView1").Items[0].SubItems[1].Text);
+                form.Press("button3");
+                Assert.True(form.Get<Button>("button4").Enabled);
+                Assert.True(form.ControlBox);
+            });
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void DeletingTheRunningRowStillEndsTheBatch(bool sha256)
+        {
+            Ui.Run(form =>
+            {
+                string[] files = Grow(Ui.Files("big.iso"), 60 << 20);
+                Multiple(form, files);
+                if (sha256)
+                {
+                    form.Get<RadioButton>("radioButton2").PerformClick();
+                }
+                ListView input = form.Get<ListView>("listView1");
+                form.Get<BackgroundWorker>(sha256 ? "backgroundWorker4" : "backgroundWorker3").ProgressChanged += (s, e) =>
+                {
+                    if (input.Items.Count > 0)
+                    {
+                        Select(input, 0);
+                        form.Press("deleteSelectedToolStripMenuItem");
+                    }
+                };
+                Assert.StartsWith("Genuine: 0 items" + NL + "Hashes not found: 1 items" + NL, Batch(form));
+                Assert.Single(form.Get<ListView>("listView2").Items);
+            });
+        }
+
         [Fact]
         public void ChoosingFilesListsEachFileOnceWithTheTotalSizeInTheHeader()
         {
@@ -128,6 +184,8 @@ namespace Md5Creator.Tests
                 Assert.Empty(input.SelectedItems);
 
                 Select(input, 1);
+                // Under this Mono the folder can't be opened; the item leaves the window running.
+                form.Press("openFileLocationToolStripMenuItem");
                 form.Press("deleteSelectedToolStripMenuItem");
                 Assert.Equal(new[] { "a.iso", "c.txt" }, input.Items.Cast<ListViewItem>().Select(r => r.SubItems[1].Text));
                 Assert.Equal("2", form.TextOf("textBox35"));
@@ -183,6 +241,7 @@ namespace Md5Creator.Tests
                 ListView results = form.Get<ListView>("listView2");
                 Select(results, 1);
                 Menu(form, "contextMenuStrip2", "listView2");
+                form.Press("openFileLocationToolStripMenuItem1");
                 Assert.Equal(new[] { "File:", "Hash: " + Ui.Hex(false, files[1]), "Result of verification: " + NotFound, "Path: " + Folder(files), "Name: b.img", "Size: 3.00 KB", "" }, Notepad(form, "openSelectedInNotepadToolStripMenuItem"));
 
                 Assert.Equal("Do you want to delete content?", Ui.AnswerBox(DialogResult.No, () => form.Press("clearAllItemsToolStripMenuItem")));

@@ -19,6 +19,7 @@ namespace Md5Creator.Tests
         private const string Sha1Genuine = "B08B5CF3DCDFCA77D7480BCC3566A9A1A672CC90";
         private const string Sha1Name = "ar_windows_10_multi - edition_version_1709_updated_nov_2017_x64_dvd_100290226.ISO";
         private const string NotFound = "Hash is not found in base!";
+        private const string IotName = "en_windows_10_iot_core_version_1607_updated_aug_2016_x86_x64_arm_dvd_9057855.iso";
 
         [Fact]
         public void Sha256RunShowsChecksumAndVerdict()
@@ -40,6 +41,10 @@ namespace Md5Creator.Tests
                 Assert.True(form.Get<Label>("lblTitle6").Visible);
                 Assert.Equal("GENUINE: " + Sha256Name, form.TextOf("lblTitle6"));
                 Assert.Equal("GENUINE: " + Sha256Name, form.TextOf("textBox1"));
+
+                // A checksum that a later table entry repeats keeps the name of its own entry.
+                Complete(form, "backgroundWorker2", "DED9A923E6971594AF04721A7D9639B43671DE0D048ADB37A602F9461F8FEB4C");
+                Assert.Equal("GENUINE: " + IotName, form.TextOf("textBox1"));
             });
         }
 
@@ -67,6 +72,8 @@ namespace Md5Creator.Tests
                 Assert.True(form.Get<Label>("lblTitle6").Visible);
                 Assert.Equal("GENUINE: " + Sha1Name, form.TextOf("lblTitle6"));
                 Assert.Equal("GENUINE: " + Sha1Name, form.TextOf("textBox1"));
+                Complete(form, "backgroundWorker1", "CA4E8E21CDFFF259E1B977264738A217D63C0C92");
+                Assert.Equal("GENUINE: " + IotName, form.TextOf("textBox1"));
 
                 // The next run is not judged by the earlier genuine name.
                 form.Press("GenerateHashButton");
