@@ -114,12 +114,29 @@ namespace Md5Creator
 
         /// <summary>
         /// Builds the hex string, runs the compare steps, then shows the verdict. A cancelled run
-        /// changes nothing.
+        /// changes nothing. A failed run, on a file that can no longer be read, says why and
+        /// gives back what the Click handlers disabled, so another file can be chosen.
         /// </summary>
         private void BackgroundWorker2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Cancelled)
             {
+            }
+            else if (e.Error != null)
+            {
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                MsgBox.Show(e.Error.Message, "Verification failed", MsgBox.Buttons.OK, MsgBox.Icon.Info);
+                ControlBox = true;
+                button6.Enabled = true;
+                SelectFileButton.Enabled = true;
+                fajlToolStripMenuItem.Enabled = true;
+                helpPomocToolStripMenuItem.Enabled = true;
+                newVersionToolStripMenuItem.Enabled = true;
+                windowToolStripMenuItem.Enabled = true;
+                radioButton1.Enabled = true;
+                radioButton2.Enabled = true;
+                GenerateHashButton.Enabled = verifyiso.Enabled = radioButton1.Checked;
+                GenerateHashButton1.Enabled = verifyISOFileToolStripMenuItem.Enabled = radioButton2.Checked;
             }
             else
             {

@@ -79,6 +79,19 @@ namespace Md5Creator.Tests
                 form.Press("GenerateHashButton");
                 WaitForVerdict(form);
                 Assert.Equal(NotFound, form.TextOf("textBox1"));
+
+                // A file gone before the run is named in a box, and the window is given back.
+                File.Delete(file);
+                string box = Ui.AnswerBox(DialogResult.OK, () =>
+                {
+                    form.Press("GenerateHashButton");
+                    Ui.PumpUntil(() => !form.Get<BackgroundWorker>("backgroundWorker1").IsBusy);
+                    Ui.Pump(300);
+                });
+                Assert.Contains(file, box);
+                Assert.True(form.Get<Button>("SelectFileButton").Enabled);
+                Assert.True(form.Get<Button>("GenerateHashButton").Enabled);
+                Assert.True(form.ControlBox);
             });
         }
 
